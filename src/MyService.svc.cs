@@ -43,7 +43,7 @@ namespace WcfServiceApp
         // Delete a UserDetail
         public int DeleteUserById(int Id)
         {
-            WCFinMVCDBEntities db = new WCFinMVCDBEntities();
+            using WCFinMVCDBEntities db = new WCFinMVCDBEntities();
             UserDetail login = new UserDetail();
             login.Id = Id;
             db.Entry(login).State = System.Data.Entity.EntityState.Deleted;
@@ -54,7 +54,7 @@ namespace WcfServiceApp
         // Save a new UserDetail
         public int AddUser(string Name, string Email)
         {
-            WCFinMVCDBEntities db = new WCFinMVCDBEntities();
+            using WCFinMVCDBEntities db = new WCFinMVCDBEntities();
             UserDetail user = new UserDetail();
             user.Name = Name;
             user.Email = Email;
@@ -65,7 +65,7 @@ namespace WcfServiceApp
 
         public int UpdateUser(int Id, string Name, string Email)
         {
-            WCFinMVCDBEntities db = new WCFinMVCDBEntities();
+            using WCFinMVCDBEntities db = new WCFinMVCDBEntities();
             UserDetail login = new UserDetail();
             login.Id = Id;
             login.Name = Name;
