@@ -47,8 +47,7 @@ namespace WcfServiceApp
             UserDetail login = new UserDetail();
             login.Id = Id;
             db.Entry(login).State = System.Data.Entity.EntityState.Deleted;
-            int result = db.SaveChanges();
-            return result;
+            return db.SaveChanges();
         }
 
         // Save a new UserDetail
@@ -59,8 +58,7 @@ namespace WcfServiceApp
             user.Name = Name;
             user.Email = Email;
             db.UserDetails.Add(user);
-            int result = db.SaveChanges();
-            return result;
+            return db.SaveChanges();
         }
 
         public int UpdateUser(int Id, string Name, string Email)
@@ -71,8 +69,7 @@ namespace WcfServiceApp
             login.Name = Name;
             login.Email = Email;
             db.Entry(login).State = System.Data.Entity.EntityState.Modified;
-            int result = db.SaveChanges();
-            return result;
+            return db.SaveChanges();
         }
     }
 }
